@@ -46,6 +46,12 @@ namespace CrmDemo {
             private global::System.Data.DataColumn columnFax;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Person_ContactDataTable() {
+                this.TableName = "Person Contact";
+                this.InitClass();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }

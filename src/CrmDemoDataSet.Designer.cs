@@ -12,6 +12,33 @@ namespace CrmDemo {
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Devart.Common.DataSetGenerator.TypedDataSetGenerator", "5.0.85.0")]
     public partial class CrmDemoDataSet : global::Devart.Data.SQLite.SQLiteDataSet {
+        
+        private CompanyDataTable tableCompany;
+        
+        private Person_ContactDataTable tablePerson_Contact;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public CrmDemoDataSet() {
+            this.tableCompany = new CompanyDataTable();
+            base.Tables.Add(this.tableCompany);
+            this.tablePerson_Contact = new Person_ContactDataTable();
+            base.Tables.Add(this.tablePerson_Contact);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public CompanyDataTable Company {
+            get {
+                return this.tableCompany;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public Person_ContactDataTable Person_Contact {
+            get {
+                return this.tablePerson_Contact;
+            }
+        }
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
@@ -45,6 +72,12 @@ namespace CrmDemo {
             private global::System.Data.DataColumn columnPhone;
             
             private global::System.Data.DataColumn columnFax;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CompanyDataTable() {
+                this.TableName = "Company";
+                this.InitClass();
+            }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
