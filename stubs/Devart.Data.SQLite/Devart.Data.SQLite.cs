@@ -38,7 +38,20 @@ namespace Devart.Data.SQLite {
             this.adapter.TableMappings.Add(this.TableMapping);
         }
 
-        public SQLiteConnection Connection { get; set; }
+        private SQLiteConnection connection;
+
+        // The commands made on the connection use the one that is set after them too.
+        public SQLiteConnection Connection {
+            get { return this.connection; }
+            set {
+                this.connection = value;
+                foreach (global::System.Data.Common.DbCommand command in new global::System.Data.Common.DbCommand[] { this.adapter.SelectCommand, this.adapter.InsertCommand, this.adapter.UpdateCommand, this.adapter.DeleteCommand }) {
+                    if (command != null) {
+                        command.Connection = value;
+                    }
+                }
+            }
+        }
 
         public SQLiteCommand SelectCommand {
             get { return (SQLiteCommand)this.adapter.SelectCommand; }

@@ -43,6 +43,21 @@ namespace CrmDemo.Tests {
         }
         
         [Fact]
+        public void CompanyOpenAndUpdateUseTheConnectionThatIsSet() {
+            File.Copy("crm_demo.db", "other.db", true);
+            CrmDemoDataSet dataSet = new CrmDemoDataSet();
+            dataSet.Company.Connection = new global::Devart.Data.SQLite.SQLiteConnection("Data Source=other.db;Pooling=False");
+            dataSet.Company.Rows.Add(1, "Acme Ltd");
+            dataSet.Company.Update();
+            CrmDemoDataSet reread = new CrmDemoDataSet();
+            reread.Company.Open();
+            Assert.Empty(Rows(reread.Company));
+            reread.Company.Connection = dataSet.Company.Connection;
+            reread.Company.Open();
+            Assert.Equal("Acme Ltd", Rows(reread.Company)[0][1]);
+        }
+        
+        [Fact]
         public void CompanyUpdateWritesInsertsEditsAndDeletes() {
             CrmDemoDataSet dataSet = new CrmDemoDataSet();
             dataSet.Company.Rows.Add(1, "Acme Ltd", 7, "acme.example");
